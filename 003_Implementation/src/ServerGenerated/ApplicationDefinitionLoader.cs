@@ -7,7 +7,7 @@ using Microsoft.LightSwitch.Model;
 [Export(typeof(IApplicationDefinitionLoaderService))]
 public class ApplicationDefinitionLoader : IApplicationDefinitionLoaderService
 {
-    private const string AppDefinition = "bin\\ApplicationDefinition.lsml";
+    private const string AppDefinition = "bin/ApplicationDefinition.lsml";
 
     #region IApplicationDefinitionLoaderService Members
 

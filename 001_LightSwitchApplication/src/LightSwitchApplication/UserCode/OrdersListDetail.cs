@@ -1,15 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Windows;
-using System.Windows.Controls;
-using System.Windows.Documents;
-using System.Windows.Ink;
-using System.Windows.Media;
-using System.Windows.Media.Animation;
 using Microsoft.LightSwitch;
 using Microsoft.LightSwitch.Framework.Client;
-using Microsoft.LightSwitch.Presentation;
-using Microsoft.LightSwitch.Presentation.Extensions;
 
 namespace LightSwitchApplication
 {

@@ -11,25 +11,12 @@ namespace LightSwitchApplication.Implementation
     using LightSwitchApplication.Implementation;
     using Microsoft.LightSwitch;
     using Microsoft.LightSwitch.Client;
-    using Microsoft.LightSwitch.Client.Framework;
     using Microsoft.LightSwitch.ClientGenerated;
     using Microsoft.LightSwitch.ClientGenerated.Implementation;
     using Microsoft.LightSwitch.Framework;
     using Microsoft.LightSwitch.Framework.Base;
     using Microsoft.LightSwitch.Model;
-    using Microsoft.LightSwitch.Presentation;
-    using Microsoft.LightSwitch.Presentation.Controls;
-    using Microsoft.LightSwitch.Presentation.Extension;
-    using Microsoft.LightSwitch.Presentation.FaultBuilders;
-    using Microsoft.LightSwitch.Presentation.Implementation;
-    using Microsoft.LightSwitch.Presentation.Moss;
-    using Microsoft.LightSwitch.Presentation.Services;
-    using Microsoft.LightSwitch.Runtime;
-    using Microsoft.LightSwitch.Runtime.Shell;
     using Microsoft.LightSwitch.Threading;
-    using Microsoft.LightSwitch.Utilities;
-    using Microsoft.LightSwitch.Utilities.Xaml;
-    using LightSwitchRuntimeModel = Microsoft.LightSwitch.Runtime.Runtime;
     
 
 [System.ComponentModel.Composition.PartCreationPolicy(System.ComponentModel.Composition.CreationPolicy.Shared)]

@@ -4,10 +4,7 @@ namespace LightSwitchApplication.Implementation
     using Microsoft.LightSwitch;
     using Microsoft.LightSwitch.Framework.Client;
     using Microsoft.LightSwitch.Model;
-    using Microsoft.LightSwitch.Runtime;
     using Microsoft.LightSwitch.Threading;
-    using Microsoft.LightSwitch.Utilities;
-    using LightSwitchRuntimeModel = Microsoft.LightSwitch.Runtime.Runtime;
     
 
     using global::System;
@@ -22,7 +19,6 @@ namespace LightSwitchApplication.Implementation
     using global::System.Runtime.Serialization;
     using global::System.ServiceModel;
     using global::System.ServiceModel.DomainServices.Client;
-    using global::System.ServiceModel.DomainServices.Client.ApplicationServices;
     using global::System.Xml.Serialization;
     
 #region microsoft.lightswitch.client.entityTypes

@@ -5,8 +5,6 @@ namespace LightSwitchApplication.Implementation
     using System.Diagnostics.CodeAnalysis;
     using System.Linq;
     using Microsoft.LightSwitch;
-    using Microsoft.LightSwitch.Presentation;
-    using Microsoft.LightSwitch.Presentation.Extensions;
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
     [System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -1,9 +1,5 @@
 using Microsoft.LightSwitch;
 using Microsoft.LightSwitch.Framework.Client;
-using Microsoft.LightSwitch.Presentation;
-using Microsoft.LightSwitch.Presentation.Framework.Styles;
-using Microsoft.LightSwitch.Presentation.Shell;
-using Microsoft.LightSwitch.Presentation.Rendering;
 
 namespace LightSwitchApplication
 {

@@ -314,15 +314,12 @@ namespace LightSwitchApplication
                     return d.Methods.ShowOrdersListDetail.CreateInvocation();
                 }
                 
-                [System.Diagnostics.DebuggerNonUserCode()]
                 [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
                 public static readonly Microsoft.LightSwitch.Details.Framework.Base.ApplicationCommand<LightSwitchApplication.Application, LightSwitchApplication.Application.DetailsClass>.Entry ShowEditableCustomersGrid = new Microsoft.LightSwitch.Details.Framework.Base.ApplicationCommand<LightSwitchApplication.Application, LightSwitchApplication.Application.DetailsClass>.Entry("ShowEditableCustomersGrid", _ShowEditableCustomersGrid_Stub, _ShowEditableCustomersGrid_CreateExecutableObject);
                 
-                [System.Diagnostics.DebuggerNonUserCode()]
                 [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
                 public static readonly Microsoft.LightSwitch.Details.Framework.Base.ApplicationCommand<LightSwitchApplication.Application, LightSwitchApplication.Application.DetailsClass>.Entry ShowEditableProductsGrid = new Microsoft.LightSwitch.Details.Framework.Base.ApplicationCommand<LightSwitchApplication.Application, LightSwitchApplication.Application.DetailsClass>.Entry("ShowEditableProductsGrid", _ShowEditableProductsGrid_Stub, _ShowEditableProductsGrid_CreateExecutableObject);
                 
-                [System.Diagnostics.DebuggerNonUserCode()]
                 [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
                 public static readonly Microsoft.LightSwitch.Details.Framework.Base.ApplicationCommand<LightSwitchApplication.Application, LightSwitchApplication.Application.DetailsClass>.Entry ShowOrdersListDetail = new Microsoft.LightSwitch.Details.Framework.Base.ApplicationCommand<LightSwitchApplication.Application, LightSwitchApplication.Application.DetailsClass>.Entry("ShowOrdersListDetail", _ShowOrdersListDetail_Stub, _ShowOrdersListDetail_CreateExecutableObject);
                 
@@ -446,15 +443,12 @@ namespace LightSwitchApplication
                     }
                 }
 
-                [System.Diagnostics.DebuggerNonUserCode()]
                 [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
                 public static readonly Microsoft.LightSwitch.Details.Framework.ApplicationMethod<LightSwitchApplication.Application, LightSwitchApplication.Application.DetailsClass>.Entry ShowEditableCustomersGrid = new Microsoft.LightSwitch.Details.Framework.ApplicationMethod<LightSwitchApplication.Application, LightSwitchApplication.Application.DetailsClass>.Entry("ShowEditableCustomersGrid", _ShowEditableCustomersGrid_Stub, _ShowEditableCustomersGrid_CanInvoke, _ShowEditableCustomersGrid_InvokeMethod);
                 
-                [System.Diagnostics.DebuggerNonUserCode()]
                 [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
                 public static readonly Microsoft.LightSwitch.Details.Framework.ApplicationMethod<LightSwitchApplication.Application, LightSwitchApplication.Application.DetailsClass>.Entry ShowEditableProductsGrid = new Microsoft.LightSwitch.Details.Framework.ApplicationMethod<LightSwitchApplication.Application, LightSwitchApplication.Application.DetailsClass>.Entry("ShowEditableProductsGrid", _ShowEditableProductsGrid_Stub, _ShowEditableProductsGrid_CanInvoke, _ShowEditableProductsGrid_InvokeMethod);
                 
-                [System.Diagnostics.DebuggerNonUserCode()]
                 [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
                 public static readonly Microsoft.LightSwitch.Details.Framework.ApplicationMethod<LightSwitchApplication.Application, LightSwitchApplication.Application.DetailsClass>.Entry ShowOrdersListDetail = new Microsoft.LightSwitch.Details.Framework.ApplicationMethod<LightSwitchApplication.Application, LightSwitchApplication.Application.DetailsClass>.Entry("ShowOrdersListDetail", _ShowOrdersListDetail_Stub, _ShowOrdersListDetail_CanInvoke, _ShowOrdersListDetail_InvokeMethod);
                 

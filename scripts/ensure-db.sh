@@ -1,0 +1,15 @@
+#!/bin/bash
+# Starts PostgreSQL when it is down, and creates the role, the database and its tables
+# (003_Implementation/ApplicationData.sql) when they are missing.
+set -e
+cd "$(dirname "$0")/.."
+pg_lsclusters -h 15 main | grep -q online || pg_ctlcluster 15 main start
+as_postgres() { runuser -u postgres -- psql -v ON_ERROR_STOP=1 -qtA "$@"; }
+[ -n "$(as_postgres -c "SELECT 1 FROM pg_roles WHERE rolname = 'onlineordering'")" ] ||
+  as_postgres -c "CREATE ROLE onlineordering LOGIN PASSWORD 'onlineordering'"
+[ -n "$(as_postgres -c "SELECT 1 FROM pg_database WHERE datname = 'onlineordering'")" ] ||
+  as_postgres -c "CREATE DATABASE onlineordering OWNER onlineordering"
+export PGPASSWORD=onlineordering
+if [ "$(psql -h localhost -U onlineordering -d onlineordering -qtA -c "SELECT to_regclass('\"Customers\"') IS NULL")" = t ]; then
+  psql -h localhost -U onlineordering -d onlineordering -v ON_ERROR_STOP=1 -q -f 003_Implementation/ApplicationData.sql
+fi

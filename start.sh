@@ -1,0 +1,7 @@
+#!/bin/bash
+# ./start.sh [--user NAME] [--grant PERMISSION]... : starts OnlineOrdering and its shell on standard input.
+set -e
+cd "$(dirname "$0")"
+./scripts/ensure-db.sh
+dotnet build example/OnlineOrdering.Example.csproj -v q -nologo >&2
+exec dotnet example/bin/Debug/net10.0/OnlineOrdering.dll "$@"
