@@ -157,9 +157,10 @@ namespace OnlineOrdering
             return row;
         }
 
-        /// <summary>Adds a row; when one of its values can't be set, the row goes again.</summary>
+        /// <summary>Adds a row; when one of its values can't be set, the row goes again and the selection is as it was.</summary>
         private void Add(IVisualCollection collection, IEnumerable<string> assignments)
         {
+            object selected = collection.SelectedItem;
             object row = collection.AddNew();
             try
             {
@@ -168,6 +169,7 @@ namespace OnlineOrdering
             catch
             {
                 collection.DeleteSelected();
+                collection.SelectedItem = selected;
                 throw;
             }
         }

@@ -44,12 +44,13 @@ namespace OnlineOrdering.Tests
         }
 
         [Fact]
-        public void CustomerWithoutNameIsRefusedAndNothingIsStored()
+        public void CustomerWithoutNameIsRefusedAndNothingOfTheSaveIsStored()
         {
             string name = Database.UniqueName();
             ApplicationDataObjectContext context = new ApplicationDataObjectContext(Database.EntityConnectionString);
             Implementation.Customer customer = new Implementation.Customer { UserName = name };
             Assert.Throws<ConstraintException>(() => customer.CustomerName = null);
+            context.AddToCustomers(new Implementation.Customer { UserName = name, CustomerName = "Valid" });
             context.AddToCustomers(customer);
             Assert.ThrowsAny<Exception>(() => context.SaveChanges());
             Assert.Equal(0, Database.Count("Customers", "\"UserName\" = @p0", name));

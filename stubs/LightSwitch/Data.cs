@@ -203,6 +203,12 @@ namespace Microsoft.LightSwitch.Framework.Base
             get { return this.Details; }
         }
 
+        /// <summary>Marks the entity deleted in its data service (a new one is dropped); a save stores that.</summary>
+        public void Delete()
+        {
+            this.Details.Delete();
+        }
+
         void IEntityObject.RaisePropertyChanged(string propertyName)
         {
             PropertyChangedEventHandler handler = this.PropertyChanged;
