@@ -3,5 +3,5 @@
 set -e
 cd "$(dirname "$0")"
 ./scripts/ensure-db.sh
-dotnet build example/OnlineOrdering.Example.csproj -v q -nologo >&2
+build=$(dotnet build example/OnlineOrdering.Example.csproj -v q -nologo 2>&1) || { echo "$build" >&2; exit 1; }
 exec dotnet example/bin/Debug/net10.0/OnlineOrdering.dll "$@"
