@@ -10,13 +10,13 @@ namespace OnlineOrdering
         {
             string user = Environment.UserName;
             List<string> grants = new List<string>();
-            for (int i = 0; i + 1 < args.Length; i += 2)
+            for (int i = 0; i < args.Length; i += 2)
             {
-                if (args[i] == "--user")
+                if (args[i] == "--user" && i + 1 < args.Length)
                 {
                     user = args[i + 1];
                 }
-                else if (args[i] == "--grant")
+                else if (args[i] == "--grant" && i + 1 < args.Length)
                 {
                     grants.Add(args[i + 1]);
                 }
