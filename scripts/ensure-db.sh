@@ -3,7 +3,11 @@
 # (003_Implementation/ApplicationData.sql) when they are missing.
 set -e
 cd "$(dirname "$0")/.."
-pg_lsclusters -h 15 main | grep -q online || pg_ctlcluster 15 main start
+if ! pg_lsclusters -h 15 main | grep -q online; then
+  # A socket lock left by a postmaster that no longer runs would stop the start.
+  pgrep -x postgres >/dev/null || rm -f /var/run/postgresql/.s.PGSQL.*.lock
+  pg_ctlcluster 15 main start
+fi
 as_postgres() { runuser -u postgres -- psql -v ON_ERROR_STOP=1 -qtA "$@"; }
 [ -n "$(as_postgres -c "SELECT 1 FROM pg_roles WHERE rolname = 'onlineordering'")" ] ||
   as_postgres -c "CREATE ROLE onlineordering LOGIN PASSWORD 'onlineordering'"
