@@ -1,6 +1,6 @@
 #!/bin/bash
 # Starts PostgreSQL when it is down, and creates the role, the database and its tables
-# (003_Implementation/ApplicationData.sql) when they are missing.
+# (Server/ApplicationData.sql) when they are missing.
 set -e
 cd "$(dirname "$0")/.."
 if ! pg_lsclusters -h 15 main | grep -q online; then
@@ -15,5 +15,5 @@ as_postgres() { runuser -u postgres -- psql -v ON_ERROR_STOP=1 -qtA "$@"; }
   as_postgres -c "CREATE DATABASE onlineordering OWNER onlineordering"
 export PGPASSWORD=onlineordering
 if [ "$(psql -h localhost -U onlineordering -d onlineordering -qtA -c "SELECT to_regclass('\"Customers\"') IS NULL")" = t ]; then
-  psql -h localhost -U onlineordering -d onlineordering -v ON_ERROR_STOP=1 -q -f 003_Implementation/ApplicationData.sql
+  psql -h localhost -U onlineordering -d onlineordering -v ON_ERROR_STOP=1 -q -f Server/ApplicationData.sql
 fi
