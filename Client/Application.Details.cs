@@ -22,7 +22,7 @@ namespace LightSwitchApplication
         {
             get
             {
-                return ((LightSwitchApplication.Application)(Microsoft.LightSwitch.Framework.Client.ClientApplication<LightSwitchApplication.Application, LightSwitchApplication.Application.DetailsClass>.Current));
+                return Microsoft.LightSwitch.Framework.Client.ClientApplication<LightSwitchApplication.Application, LightSwitchApplication.Application.DetailsClass>.Current;
             }
         }
         

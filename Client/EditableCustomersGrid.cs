@@ -119,7 +119,7 @@ namespace LightSwitchApplication
             {
                 get
                 {
-                    return ((LightSwitchApplication.EditableCustomersGrid.DetailsClass.PropertySet)(base.Properties));
+                    return base.Properties;
                 }
             }
             
@@ -127,7 +127,7 @@ namespace LightSwitchApplication
             {
                 get
                 {
-                    return ((LightSwitchApplication.EditableCustomersGrid.DetailsClass.CommandSet)(base.Commands));
+                    return base.Commands;
                 }
             }
             
@@ -135,7 +135,7 @@ namespace LightSwitchApplication
             {
                 get
                 {
-                    return ((LightSwitchApplication.EditableCustomersGrid.DetailsClass.MethodSet)(base.Methods));
+                    return base.Methods;
                 }
             }
             

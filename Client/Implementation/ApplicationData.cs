@@ -11,7 +11,7 @@ namespace LightSwitchApplication.Implementation
     public class ApplicationData : Microsoft.LightSwitch.ClientGenerated.Implementation.DomainContext
     {
         public ApplicationData(Microsoft.LightSwitch.IDataService dataService) : 
-                base(dataService, ((System.ServiceModel.DomainServices.Client.DomainClient)(Microsoft.LightSwitch.ClientGenerated.Implementation.DomainContext.CreateWcfDomainClient<LightSwitchApplication.Implementation.ApplicationData.IApplicationDataContract>(new System.Uri("LightSwitchApplication-Implementation-ApplicationDataDomainService.svc", System.UriKind.Relative)))))
+                base(dataService, Microsoft.LightSwitch.ClientGenerated.Implementation.DomainContext.CreateWcfDomainClient<LightSwitchApplication.Implementation.ApplicationData.IApplicationDataContract>(new System.Uri("LightSwitchApplication-Implementation-ApplicationDataDomainService.svc", System.UriKind.Relative)))
         {
         }
         
@@ -222,7 +222,7 @@ namespace LightSwitchApplication.Implementation
         {
             if ((typeof(TDataService) == typeof(LightSwitchApplication.ApplicationData)))
             {
-                return new LightSwitchApplication.Implementation.ApplicationData(((Microsoft.LightSwitch.IDataService)(dataService)));
+                return new LightSwitchApplication.Implementation.ApplicationData(dataService);
             }
             return base.CreateDataServiceImplementation(dataService);
         }

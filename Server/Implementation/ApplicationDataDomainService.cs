@@ -548,7 +548,7 @@ namespace LightSwitchApplication.Implementation
         {
             if ((typeof(TDataService) == typeof(LightSwitchApplication.ApplicationData)))
             {
-                return new ApplicationDataServiceImplementation((Microsoft.LightSwitch.IDataService)dataService);
+                return new ApplicationDataServiceImplementation(dataService);
             }
             return base.CreateDataServiceImplementation<TDataService>(dataService);
         }
