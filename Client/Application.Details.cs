@@ -375,11 +375,7 @@ namespace LightSwitchApplication
                 [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
                 private static void _ShowEditableCustomersGrid_InvokeMethod(LightSwitchApplication.Application.DetailsClass d, System.Collections.ObjectModel.ReadOnlyCollection<object> args)
                 {
-                    bool result = false;
-                    if (!result)
-                    {
-                        d.ShowScreen("LightSwitchApplication:EditableCustomersGrid", () => EditableCustomersGrid.CreateInstance(), args);
-                    }
+                    d.ShowScreen("LightSwitchApplication:EditableCustomersGrid", () => EditableCustomersGrid.CreateInstance(), args);
                 }
                 
                 [System.Diagnostics.DebuggerNonUserCode()]
@@ -406,11 +402,7 @@ namespace LightSwitchApplication
                 [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
                 private static void _ShowEditableProductsGrid_InvokeMethod(LightSwitchApplication.Application.DetailsClass d, System.Collections.ObjectModel.ReadOnlyCollection<object> args)
                 {
-                    bool result = false;
-                    if (!result)
-                    {
-                        d.ShowScreen("LightSwitchApplication:EditableProductsGrid", () => EditableProductsGrid.CreateInstance(), args);
-                    }
+                    d.ShowScreen("LightSwitchApplication:EditableProductsGrid", () => EditableProductsGrid.CreateInstance(), args);
                 }
                 
                 [System.Diagnostics.DebuggerNonUserCode()]
@@ -424,11 +416,6 @@ namespace LightSwitchApplication
                 [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
                 private static System.Exception _ShowOrdersListDetail_CanInvoke(LightSwitchApplication.Application.DetailsClass d, System.Collections.ObjectModel.ReadOnlyCollection<object> args, System.Exception ex)
                 {
-                    bool result = true;
-                    if (!result)
-                    {
-                        return ex;
-                    }
                     return null;
                 }
                 
@@ -436,11 +423,7 @@ namespace LightSwitchApplication
                 [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
                 private static void _ShowOrdersListDetail_InvokeMethod(LightSwitchApplication.Application.DetailsClass d, System.Collections.ObjectModel.ReadOnlyCollection<object> args)
                 {
-                    bool result = false;
-                    if (!result)
-                    {
-                        d.ShowScreen("LightSwitchApplication:OrdersListDetail", () => OrdersListDetail.CreateInstance(), args);
-                    }
+                    d.ShowScreen("LightSwitchApplication:OrdersListDetail", () => OrdersListDetail.CreateInstance(), args);
                 }
 
                 [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]

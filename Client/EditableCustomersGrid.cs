@@ -82,8 +82,7 @@ namespace LightSwitchApplication
 
             private static bool __EditableCustomersGrid_InvokeSavingEvent(LightSwitchApplication.EditableCustomersGrid s)
             {
-                bool serverResult = false;
-                return serverResult;
+                return false;
             }
 
             private static void __EditableCustomersGrid_InvokeSavedEvent(LightSwitchApplication.EditableCustomersGrid s)
@@ -92,8 +91,7 @@ namespace LightSwitchApplication
 
             private static bool __EditableCustomersGrid_InvokeClosingEvent(LightSwitchApplication.EditableCustomersGrid s)
             {
-                bool serverResult = false;
-                return serverResult;
+                return false;
             }
 
             private static void __EditableCustomersGrid_InvokeCreated(LightSwitchApplication.EditableCustomersGrid s)
@@ -106,8 +104,7 @@ namespace LightSwitchApplication
 
             private static bool __EditableCustomersGrid_InvokeSaveErrorEvent(LightSwitchApplication.EditableCustomersGrid s, System.Exception ex)
             {
-                bool serverResult = false;
-                return serverResult;
+                return false;
             }
             
             public DetailsClass() : 

@@ -82,8 +82,7 @@ namespace LightSwitchApplication
 
             private static bool __EditableProductsGrid_InvokeSavingEvent(LightSwitchApplication.EditableProductsGrid s)
             {
-                bool serverResult = false;
-                return serverResult;
+                return false;
             }
 
             private static void __EditableProductsGrid_InvokeSavedEvent(LightSwitchApplication.EditableProductsGrid s)
@@ -92,8 +91,7 @@ namespace LightSwitchApplication
 
             private static bool __EditableProductsGrid_InvokeClosingEvent(LightSwitchApplication.EditableProductsGrid s)
             {
-                bool serverResult = false;
-                return serverResult;
+                return false;
             }
 
             private static void __EditableProductsGrid_InvokeCreated(LightSwitchApplication.EditableProductsGrid s)
@@ -106,8 +104,7 @@ namespace LightSwitchApplication
 
             private static bool __EditableProductsGrid_InvokeSaveErrorEvent(LightSwitchApplication.EditableProductsGrid s, System.Exception ex)
             {
-                bool serverResult = false;
-                return serverResult;
+                return false;
             }
             
             public DetailsClass() : 

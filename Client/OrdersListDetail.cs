@@ -89,7 +89,7 @@ namespace LightSwitchApplication
             static DetailsClass()
             {
                 __OrdersListDetailEntry = new global::Microsoft.LightSwitch.Details.Framework.Client.ScreenDetails<global::LightSwitchApplication.OrdersListDetail, global::LightSwitchApplication.OrdersListDetail.DetailsClass>.Entry(__OrdersListDetail_InvokeInitializeDataWorkspace, __OrdersListDetail_InvokeSavingEvent, __OrdersListDetail_InvokeSavedEvent, __OrdersListDetail_InvokeClosingEvent, __OrdersListDetail_InvokeCreated, __OrdersListDetail_InvokeActivated, __OrdersListDetail_InvokeSaveErrorEvent);
-                global::Microsoft.LightSwitch.Details.Framework.Client.ScreenCollectionProperty<global::LightSwitchApplication.OrdersListDetail, global::LightSwitchApplication.OrdersListDetail.DetailsClass, global::LightSwitchApplication.Order>.Entry __OrdersEntry = global::LightSwitchApplication.OrdersListDetail.DetailsClass.PropertySetProperties.Orders;
+                _ = global::LightSwitchApplication.OrdersListDetail.DetailsClass.PropertySetProperties.Orders;
             }
             
             private static void __OrdersListDetail_InvokeInitializeDataWorkspace(global::LightSwitchApplication.OrdersListDetail s, global::System.Collections.Generic.List<global::Microsoft.LightSwitch.IDataService> saveChangesTo)
@@ -98,8 +98,7 @@ namespace LightSwitchApplication
             
             private static bool __OrdersListDetail_InvokeSavingEvent(global::LightSwitchApplication.OrdersListDetail s)
             {
-                bool result = false;
-                return result;
+                return false;
             }
             
             private static void __OrdersListDetail_InvokeSavedEvent(global::LightSwitchApplication.OrdersListDetail s)
@@ -108,8 +107,7 @@ namespace LightSwitchApplication
             
             private static bool __OrdersListDetail_InvokeClosingEvent(global::LightSwitchApplication.OrdersListDetail s)
             {
-                bool result = false;
-                return result;
+                return false;
             }
             
             private static void __OrdersListDetail_InvokeCreated(global::LightSwitchApplication.OrdersListDetail s)
@@ -122,8 +120,7 @@ namespace LightSwitchApplication
             
             private static bool __OrdersListDetail_InvokeSaveErrorEvent(global::LightSwitchApplication.OrdersListDetail s, global::System.Exception ex)
             {
-                bool result = false;
-                return result;
+                return false;
             }
             
             public DetailsClass()
