@@ -32,7 +32,7 @@ namespace LightSwitchApplication
         
         [global::System.Diagnostics.DebuggerNonUserCode()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
-        private new global::LightSwitchApplication.Application Application
+        private global::LightSwitchApplication.Application Application
         {
             get
             {
@@ -42,7 +42,7 @@ namespace LightSwitchApplication
         
         [global::System.Diagnostics.DebuggerNonUserCode()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
-        private new global::LightSwitchApplication.DataWorkspace DataWorkspace
+        private global::LightSwitchApplication.DataWorkspace DataWorkspace
         {
             get
             {

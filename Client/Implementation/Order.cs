@@ -1,7 +1,5 @@
 namespace LightSwitchApplication.Implementation
 {
-    using System;
-    using System.Linq;
     using Microsoft.LightSwitch;
     using Microsoft.LightSwitch.Framework.Client;
     using Microsoft.LightSwitch.Model;

@@ -1,6 +1,5 @@
 namespace LightSwitchApplication.Implementation
 {
-    using System;
     using Microsoft.LightSwitch;
     using Microsoft.LightSwitch.Framework.Client;
     using Microsoft.LightSwitch.Model;
